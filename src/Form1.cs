@@ -142,6 +142,8 @@ namespace obr_na_pismenka
                     
                     for (int i = X; i < X + nWidth; i++)
                     {
+                        color = bmp.GetPixel(i, ii);
+
                         // Only exact opaque white counts as background. A pixel read from a bitmap
                         // has no known color name, so Name is its hex ARGB string. Any other
                         // shade, anti-aliased edges included, becomes "E".
@@ -156,12 +158,6 @@ namespace obr_na_pismenka
                             bPismenkoBylo = true;
                             bNedalBylo = false;
                         }
-                        
-                        // The pixel is fetched after the character is appended, so each character
-                        // reflects the pixel read on the step before. The first character of the
-                        // grid uses the pixel read at (X, Y) before the loop, and each later row's
-                        // first character uses the last pixel of the row above.
-                        color = bmp.GetPixel(i, ii);
                     }                                       
                     
                     // Rows where every character was a space are dropped, so blank pixel rows

@@ -63,6 +63,14 @@ namespace obr_na_pismenka.Tests
             Get<ToolStripMenuItem>(menuItem).PerformClick();
         }
 
+        /// <summary>
+        /// The border settings that startFC reads: top rows, bottom rows, top and bottom character.
+        /// </summary>
+        object[] Borders()
+        {
+            return new object[] { Get<int>("_nTopRows"), Get<int>("_nBottomRows"), Get<char>("_charTop"), Get<char>("_charBottom") };
+        }
+
         string Convert(string word)
         {
             Get<RichTextBox>("richTextBoxVstup").Text = word;
@@ -73,7 +81,8 @@ namespace obr_na_pismenka.Tests
 
         /// <summary>
         /// The whole output for a style: opening, top rows, letter rows of the given prefix each
-        /// holding at least one E, bottom row and closing; {0} stands for a border row.
+        /// holding at least one E, bottom row and closing;
+        /// {0} stands for a border row and {1} for the letter rows.
         /// </summary>
         string Pattern(string layout, string rowPrefix, int width)
         {
@@ -101,7 +110,7 @@ namespace obr_na_pismenka.Tests
             Assert.AreEqual(3, Get<NumericUpDown>("numericUpDownTopRows").Value);
             Assert.AreEqual(4, Get<NumericUpDown>("numericUpDownBottomRows").Value);
             Assert.AreEqual(new object[] { 3, 4, 'x', '.' },
-                new object[] { Get<int>("_nTopRows"), Get<int>("_nBottomRows"), Get<char>("_charTop"), Get<char>("_charBottom") });
+                Borders());
         }
 
         [Test]
@@ -143,7 +152,7 @@ namespace obr_na_pismenka.Tests
 
             Assert.IsFalse(Get<Panel>("panel1").Visible);
             Assert.AreEqual(new object[] { 3, 0, 'x', '_' },
-                new object[] { Get<int>("_nTopRows"), Get<int>("_nBottomRows"), Get<char>("_charTop"), Get<char>("_charBottom") });
+                Borders());
             StringAssert.Contains("[numericUpDownTopRows]\n3\n[numericUpDownBottomRows]\n0\n[_charTop]\nx\n[_charBottom]\n_\n",
                 File.ReadAllText("set.txt"));
         }
@@ -210,7 +219,7 @@ namespace obr_na_pismenka.Tests
             Assert.IsTrue(Get<ToolStripMenuItem>("minimizeAfterToolStripMenuItem").Checked);
             Assert.IsTrue(Get<ToolStripMenuItem>("copyResultIntoClipboardToolStripMenuItem").Checked);
             Assert.AreEqual(new object[] { 5, 1, '_', '|' },
-                new object[] { Get<int>("_nTopRows"), Get<int>("_nBottomRows"), Get<char>("_charTop"), Get<char>("_charBottom") });
+                Borders());
         }
 
         [Test]

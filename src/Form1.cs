@@ -519,7 +519,7 @@ namespace obr_na_pismenka
 
             try
             {
-                s = new FileStream("set.txt", FileMode.Open);
+                s = new FileStream("set.txt", FileMode.OpenOrCreate);
                 TextReader tr = new StreamReader(s, Encoding.GetEncoding(1250));
 
                 //dosavadní výsledky načítáme, dokud není konec souboru

@@ -123,6 +123,15 @@ namespace obr_na_pismenka.Tests
         }
 
         [Test]
+        public void StartWithoutSetTxtKeepsTheDesignerDefaults()
+        {
+            File.Delete("set.txt");
+            Start();
+            Assert.IsTrue(Get<RadioButton>("radioButtonLomitkKoment").Checked);
+            Assert.AreEqual(new object[] { 2, 1, '_', '_' }, Borders());
+        }
+
+        [Test]
         public void SeparateSpacesTheLettersOutAndTheButtonSavesSettings()
         {
             Start();

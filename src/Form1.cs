@@ -520,7 +520,7 @@ namespace obr_na_pismenka
             try
             {
                 s = new FileStream("set.txt", FileMode.OpenOrCreate);
-                TextReader tr = new StreamReader(s, Encoding.GetEncoding(1250));
+                TextReader tr = new StreamReader(s, Encoding.UTF8);
 
                 //dosavadní výsledky načítáme, dokud není konec souboru
                 string nabuffer;

@@ -36,7 +36,6 @@ namespace obr_na_pismenka
 
         void start2FC()
         {
-            DeskTop clD = new DeskTop(this.richTextBoxVstup);
             DeskTop.Capture2();
         }
 
@@ -53,7 +52,6 @@ namespace obr_na_pismenka
                 this.richTextBoxVystup.Text = "";
                 DeskTop clD = new DeskTop(this.richTextBoxVstup);
 
-                Point p0 = new Point(0, 0);
                 int iRicheX = 0, iRicheY = 0;
 
                 clD.GetPointRiche(ref iRicheX, ref iRicheY);
@@ -79,17 +77,7 @@ namespace obr_na_pismenka
 
                 // With the designer height of 23 this is 22, and the row loop below scans 22 - 3 =
                 // 19 pixel rows starting at Y.
-                int nHeihgt = this.richTextBoxVstup.Height - 1;
-                int nVelikost = nHeihgt * nWidth;
-                int nKolik = 0;
-
-                Point p = this.Location;
-                Point p1 = this.richTextBoxVstup.Location;
-                int nHeight = this.ClientSize.Height;
-               
-                int nLeft = this.ClientRectangle.Left;
-                Point p2 = this.ClientRectangle.Location;
-                bool bPismenkoBylo = false;
+                int nHeight = this.richTextBoxVstup.Height - 1;
 
                 Color color = bmp.GetPixel(X, Y);
 
@@ -135,7 +123,7 @@ namespace obr_na_pismenka
                 else
                     this.richTextBoxVystup.SelectedText = "\n";
 
-                for (int ii = Y; ii < Y + nHeihgt - 3; ii++)
+                for (int ii = Y; ii < Y + nHeight - 3; ii++)
                 {
                     string text = "";
                     bool bNedalBylo = true;
@@ -155,7 +143,6 @@ namespace obr_na_pismenka
                         {
                             text += "E";
 
-                            bPismenkoBylo = true;
                             bNedalBylo = false;
                         }
                     }                                       
@@ -215,7 +202,6 @@ namespace obr_na_pismenka
 
 
                 bmp.Dispose();
-                bmp = null;
 
                 // Text always holds at least the newline written after the top border, so SetText
                 // is never given an empty string here.

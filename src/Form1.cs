@@ -95,7 +95,7 @@ namespace obr_na_pismenka
 
                 // Each top border row is nWidth copies of _charTop. The line-comment styles repeat
                 // their prefix after every newline so each row stays inside the comment.
-                for (int iiiii = 0; iiiii < _nTopRows; iiiii++)
+                for (int iRow = 0; iRow < _nTopRows; iRow++)
                 {
                     for (int i = X; i < X + nWidth; i++)
                     {
@@ -174,7 +174,7 @@ namespace obr_na_pismenka
                 else if (this.radioButtonStrednikKoment.Checked)
                     this.richTextBoxVystup.SelectedText = ";";
 
-                for (int iiiii = 0; iiiii < _nBottomRows; iiiii++)
+                for (int iRow = 0; iRow < _nBottomRows; iRow++)
                 {
                     for (int i = X; i < X + nWidth; i++)
                     {
@@ -184,9 +184,9 @@ namespace obr_na_pismenka
                     // For the line-comment styles the prefix follows the newline only between
                     // bottom rows. The last border row therefore ends with a bare newline instead
                     // of an empty comment line.
-                    if (this.radioButtonLomitkKoment.Checked && iiiii < _nBottomRows - 1)
+                    if (this.radioButtonLomitkKoment.Checked && iRow < _nBottomRows - 1)
                         this.richTextBoxVystup.SelectedText = "\n//";
-                    else if (this.radioButtonStrednikKoment.Checked && iiiii < _nBottomRows - 1)
+                    else if (this.radioButtonStrednikKoment.Checked && iRow < _nBottomRows - 1)
                         this.richTextBoxVystup.SelectedText = "\n;";
                     else if (this.radioButtonNoneKoment.Checked)
                         this.richTextBoxVystup.SelectedText = "\n";
@@ -219,14 +219,14 @@ namespace obr_na_pismenka
                 // colon, the exception type, becomes the caption, and the rest of the first line
                 // becomes the message. If the colon does not come before the newline, the whole
                 // text is shown instead.
-                string cc = ee.ToString();
-                int iiii = cc.IndexOf('\n');
-                int i3 = cc.IndexOf(':');
+                string sError = ee.ToString();
+                int iNewLine = sError.IndexOf('\n');
+                int iColon = sError.IndexOf(':');
 
-                if (iiii != -1 && i3 != -1 && i3 + 1 < cc.Length && iiii > i3)
-                    MessageBox.Show(" " + cc.Substring(i3 + 1,
-                        iiii - i3 - 1),
-                        cc.Substring(0, i3));
+                if (iNewLine != -1 && iColon != -1 && iColon + 1 < sError.Length && iNewLine > iColon)
+                    MessageBox.Show(" " + sError.Substring(iColon + 1,
+                        iNewLine - iColon - 1),
+                        sError.Substring(0, iColon));
                 else
                 {
                     MessageBox.Show(" " + ee.ToString());
@@ -274,14 +274,14 @@ namespace obr_na_pismenka
             }
             catch (Exception ee)
             {
-                string cc = ee.ToString();
-                int iiii = cc.IndexOf('\n');
-                int i3 = cc.IndexOf(':');
+                string sError = ee.ToString();
+                int iNewLine = sError.IndexOf('\n');
+                int iColon = sError.IndexOf(':');
 
-                if (iiii != -1 && i3 != -1 && i3 + 1 < cc.Length && iiii > i3)
-                    MessageBox.Show(" " + cc.Substring(i3 + 1,
-                        iiii - i3 - 1),
-                        cc.Substring(0, i3));
+                if (iNewLine != -1 && iColon != -1 && iColon + 1 < sError.Length && iNewLine > iColon)
+                    MessageBox.Show(" " + sError.Substring(iColon + 1,
+                        iNewLine - iColon - 1),
+                        sError.Substring(0, iColon));
                 else
                 {
                     MessageBox.Show(" " + ee.ToString());
@@ -324,14 +324,14 @@ namespace obr_na_pismenka
             }
             catch (Exception ee)
             {
-                string cc = ee.ToString();
-                int iiii = cc.IndexOf('\n');
-                int i3 = cc.IndexOf(':');
+                string sError = ee.ToString();
+                int iNewLine = sError.IndexOf('\n');
+                int iColon = sError.IndexOf(':');
 
-                if (iiii != -1 && i3 != -1 && i3 + 1 < cc.Length && iiii > i3)
-                    MessageBox.Show(" " + cc.Substring(i3 + 1,
-                        iiii - i3 - 1),
-                        cc.Substring(0, i3));
+                if (iNewLine != -1 && iColon != -1 && iColon + 1 < sError.Length && iNewLine > iColon)
+                    MessageBox.Show(" " + sError.Substring(iColon + 1,
+                        iNewLine - iColon - 1),
+                        sError.Substring(0, iColon));
                 else
                 {
                     MessageBox.Show(" " + ee.ToString());
@@ -410,14 +410,14 @@ namespace obr_na_pismenka
             }
             catch (Exception ee)
             {
-                string cc = ee.ToString();
-                int iiii = cc.IndexOf('\n');
-                int i3 = cc.IndexOf(':');
+                string sError = ee.ToString();
+                int iNewLine = sError.IndexOf('\n');
+                int iColon = sError.IndexOf(':');
 
-                if (iiii != -1 && i3 != -1 && i3 + 1 < cc.Length && iiii > i3)
-                    MessageBox.Show(" " + cc.Substring(i3 + 1,
-                        iiii - i3 - 1),
-                        cc.Substring(0, i3));
+                if (iNewLine != -1 && iColon != -1 && iColon + 1 < sError.Length && iNewLine > iColon)
+                    MessageBox.Show(" " + sError.Substring(iColon + 1,
+                        iNewLine - iColon - 1),
+                        sError.Substring(0, iColon));
                 else
                 {
                     MessageBox.Show(" " + ee.ToString());
@@ -476,14 +476,14 @@ namespace obr_na_pismenka
             }
             catch (Exception ee)
             {
-                string cc = ee.ToString();
-                int iiii = cc.IndexOf('\n');
-                int i3 = cc.IndexOf(':');
+                string sError = ee.ToString();
+                int iNewLine = sError.IndexOf('\n');
+                int iColon = sError.IndexOf(':');
 
-                if (iiii != -1 && i3 != -1 && i3 + 1 < cc.Length && iiii > i3)
-                    MessageBox.Show(" " + cc.Substring(i3 + 1,
-                        iiii - i3 - 1),
-                        cc.Substring(0, i3));
+                if (iNewLine != -1 && iColon != -1 && iColon + 1 < sError.Length && iNewLine > iColon)
+                    MessageBox.Show(" " + sError.Substring(iColon + 1,
+                        iNewLine - iColon - 1),
+                        sError.Substring(0, iColon));
                 else
                 {
                     MessageBox.Show(" " + ee.ToString());

@@ -341,9 +341,9 @@ namespace obr_na_pismenka
 
         private void richTextBoxVstup_KeyDown(object sender, KeyEventArgs e)
         {
-            // KeyValue 13 is Enter. It starts the same conversion as the OK button, after moving
-            // focus to the output box.
-            if (e.KeyValue == 13)
+            // Enter starts the same conversion as the OK button, after moving focus to the output
+            // box.
+            if (e.KeyCode == Keys.Enter)
             {
                 this.richTextBoxVystup.Focus();
                 this.startFC();

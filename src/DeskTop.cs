@@ -30,13 +30,13 @@ namespace obr_na_pismenka
 
         public Bitmap Capture()
         {
-            return Capture2();
+            return CaptureScreen();
         }
 
         /// <summary>
         /// The whole screen as it is now, in screen coordinates.
         /// </summary>
-        public static Bitmap Capture2()
+        public static Bitmap CaptureScreen()
         {
             Rectangle r = Screen.PrimaryScreen.Bounds;
             Bitmap bmp = new Bitmap(r.Width, r.Height);

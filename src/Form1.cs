@@ -36,7 +36,7 @@ namespace obr_na_pismenka
 
         void start2FC()
         {
-            DeskTop.Capture2();
+            DeskTop.CaptureScreen();
         }
 
 
